@@ -15,9 +15,7 @@ namespace ArtificialNerualNetworks
             {
                 for(int j = 0; j < agirliklar[i].Length; j++)
                 {
-                    // The step accumulates across j: with rate 0.5, sigma 2 and value 1, the row's
-                    // weights gain 1, 2, 3 and so on.
-                    agirlik = agirlik +(egitimHizi * sigma[i] * noronDegerler[i]);
+                    agirlik = egitimHizi * sigma[i] * noronDegerler[i];
                     agirliklar[i][j] = agirliklar[i][j] + agirlik;
                 }
                 agirlik = 0;
