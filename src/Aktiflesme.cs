@@ -18,7 +18,7 @@ namespace ArtificialNerualNetworks
                     toplam = toplam + (noronDegerleri[j] * agirlikDegerleri[i][j]);
                 }
                 // Sigmoid of the weighted sum, always between 0 and 1. A sum of 0 gives 0.5.
-                sonuc[i] = (1) / (1 + Math.Pow(2.718281828459045, -1 * toplam));
+                sonuc[i] = 1 / (1 + Math.Pow(Math.E, -toplam));
                 // Reset so the next row's sum does not include this row's.
                 toplam = 0;
             }
