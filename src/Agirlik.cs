@@ -18,7 +18,6 @@ namespace ArtificialNerualNetworks
                     agirlik = egitimHizi * sigma[i] * noronDegerler[i];
                     agirliklar[i][j] = agirliklar[i][j] + agirlik;
                 }
-                agirlik = 0;
             }
         }
     }
